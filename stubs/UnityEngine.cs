@@ -1,0 +1,7 @@
+// Stands in for the Unity engine, which is not rebuilt: only what the scripts use.
+namespace UnityEngine
+{
+    public class MonoBehaviour
+    {
+    }
+}
